@@ -161,6 +161,27 @@ namespace ProBIDplus {
             base.Tables.Add(this.tableNorms);
             this.tableResources = new ResourcesDataTable();
             base.Tables.Add(this.tableResources);
+            this.Relations.Add(new global::System.Data.DataRelation("FK_Norms_Boq1", new global::System.Data.DataColumn[] {
+                        this.tableBoq.BoqIdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableNorms.BoqIdColumn}, false));
+            this.Relations.Add(new global::System.Data.DataRelation("FK_Norms_Resources1", new global::System.Data.DataColumn[] {
+                        this.tableResources.ResIdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableNorms.ResIdColumn}, false));
+            this.Relations.Add(new global::System.Data.DataRelation("FK_CResource_CBoq", new global::System.Data.DataColumn[] {
+                        this.tableCPWDBoq.CBIdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableCPWDNorms.CBIdColumn}, false));
+            this.Relations.Add(new global::System.Data.DataRelation("FK_CPWDNorms_Resources1", new global::System.Data.DataColumn[] {
+                        this.tableResources.ResIdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableCPWDNorms.ResIdColumn}, false));
+            this.Relations.Add(new global::System.Data.DataRelation("FK_HelpNorms_Resources", new global::System.Data.DataColumn[] {
+                        this.tableResources.ResIdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableHelpNorms.ResIdColumn}, false));
+            this.Relations.Add(new global::System.Data.DataRelation("FK_MResource_MBoq", new global::System.Data.DataColumn[] {
+                        this.tableMorthBoq.MBIDColumn}, new global::System.Data.DataColumn[] {
+                        this.tableMorthNorms.MBIdColumn}, false));
+            this.Relations.Add(new global::System.Data.DataRelation("FK_MorthNorms_Resources1", new global::System.Data.DataColumn[] {
+                        this.tableResources.ResIdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableMorthNorms.ResIdColumn}, false));
         }
         
         ///<summary>
